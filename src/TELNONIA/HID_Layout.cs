@@ -274,7 +274,8 @@ namespace TELNONIA {
             string [] MyString = myRegistry.SubKeyNames ( );
             if ( MyString != null ) {
                 foreach ( string MyKey in MyString ) {
-                    if ( MyKey.IndexOf ( "Layout - " ) == 0 ) {
+                    // Key names are matched without case: Mono's registry returns them in lower case.
+                    if ( MyKey.IndexOf ( "Layout - " , StringComparison.OrdinalIgnoreCase ) == 0 ) {
                         _Layout.Add ( new LayoutStruct ( MyKey , LoadBind) );
                     }
                 }

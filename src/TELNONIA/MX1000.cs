@@ -104,13 +104,13 @@ namespace TELNONIA
             MXLayout _mxLayout;
 
             // Only subkeys starting with "Layout - " become layouts. A null key list leaves the
-            // list empty.
+            // list empty. Names are matched without case: Mono's registry returns them in lower case.
             _Layout.Clear();
             if (KeyLst != null)
             {
                 foreach (string SubKey in KeyLst)
                 {
-                    if (SubKey.IndexOf("Layout - ") == 0)
+                    if (SubKey.IndexOf("Layout - ", StringComparison.OrdinalIgnoreCase) == 0)
                     {
                         _mxLayout = new MXLayout(SubKey);
 
@@ -137,7 +137,7 @@ namespace TELNONIA
             {
                 foreach (string keyName in KeyLst)
                 {
-                    if (keyName.IndexOf("Layout - ") == 0)
+                    if (keyName.IndexOf("Layout - ", StringComparison.OrdinalIgnoreCase) == 0)
                     {
                         // Skips "Layout - [" (10 characters) and reads the four digits. A name of
                         // any other shape throws.
@@ -233,7 +233,7 @@ namespace TELNONIA
                 // the new file. With no matching key it just restarts.
                 SetPoint_Stop();
                 foreach (MXLayout Layout in _Layout)
-                    if (Layout.LayoutKey == LayoutKey)
+                    if (string.Equals(Layout.LayoutKey, LayoutKey, StringComparison.OrdinalIgnoreCase))
                     {
                         Layout.WriteUserXml();
                         break;

@@ -288,8 +288,10 @@ namespace TELNONIA
             }
             DefaultProfilNum = MyLayout.Default_Profil;
 
-            // Removed by key first, so repeated calls do not add a second entry.
-            MyNotifyIconContextMenu.MenuItems.RemoveByKey("SwitchLayout");
+            // Removed by key first, so repeated calls do not add a second entry. Mono's
+            // RemoveByKey throws on a missing key, hence the test.
+            if (MyNotifyIconContextMenu.MenuItems.ContainsKey("SwitchLayout"))
+                MyNotifyIconContextMenu.MenuItems.RemoveByKey("SwitchLayout");
             MenuItem newMenuItem;
             MenuItem newSubMenuItem;
 

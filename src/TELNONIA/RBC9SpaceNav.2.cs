@@ -38,11 +38,13 @@ namespace TELNONIA
         {
             Init_CboKey();
             MyLayout.LoadLayout();
+            // Binding the default combo selects its first layout, which overwrites Default_Profil.
+            short Default_Profil = MyLayout.Default_Profil;
             layoutStructBindingSource.DataSource = MyLayout._Layout;
             layoutAppAutoBindingSource.DataSource = ((LayoutStruct)layoutStructBindingSource.Current)._AppAuto;
             ProfilLstBindingSource.DataSource = MyLayout._Layout;
             DefaultLayoutBindingSource.DataSource = MyLayout._Layout;
-            cboDefault.SelectedValue = MyLayout.Default_Profil;
+            cboDefault.SelectedValue = Default_Profil;
             chkAutoApp.Checked = MyLayout.AutoSwitch;
             chkInfoBulle.Checked = MyLayout.InfoBulle;
             chkIcon.Checked = !MyLayout.StopIcon;
@@ -93,7 +95,7 @@ namespace TELNONIA
 
             // Only the button panel for the selected product id is shown; an unknown id hides all
             // three.
-            grpSpaceNav.Visible = ((nPid == 0xC62E) | (nPid == 0xC621));
+            grpSpaceNav.Visible = (nPid == 0xC626);
             grpPilot.Visible = (nPid == 0xC625);
             grpTraveler.Visible = (nPid == 0xC623);
         }
@@ -290,6 +292,8 @@ namespace TELNONIA
 
         private void layoutStructBindingSource_PositionChanged(object sender, EventArgs e)
         {
+            // Mono reports a position of -1 while a new list is being bound.
+            if (layoutStructBindingSource.Position < 0) return;
             Load_Bind();
             Synchro_AppLst();
         }
