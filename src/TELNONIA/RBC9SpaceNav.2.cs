@@ -28,6 +28,11 @@ namespace TELNONIA
         {
             InitializeComponent();
             MainNav = MainSpaceNav;
+            // Mono draws a button's picture from its ImageIndex only, not from its ImageKey.
+            foreach (Control Panel in new Control[] { grpPilot, grpTraveler })
+                foreach (Control Item in Panel.Controls)
+                    if (Item is ButtonBase && ((ButtonBase)Item).ImageKey != "")
+                        ((ButtonBase)Item).ImageIndex = ((ButtonBase)Item).ImageList.Images.IndexOfKey(((ButtonBase)Item).ImageKey);
         }
 
         /// <summary>
@@ -37,6 +42,9 @@ namespace TELNONIA
         private void TALDELIO_Load(object sender, EventArgs e)
         {
             Init_CboKey();
+            // Mono validates every control when the form closes: the "no layout" ids 0 and -1 are
+            // not in cboProfil's list, so its empty value is read back as 0 instead of stopping it.
+            cboProfil.DataBindings["SelectedValue"].DataSourceNullValue = (short)0;
             MyLayout.LoadLayout();
             // Binding the default combo selects its first layout, which overwrites Default_Profil.
             short Default_Profil = MyLayout.Default_Profil;
