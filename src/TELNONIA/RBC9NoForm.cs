@@ -299,13 +299,13 @@ namespace TELNONIA
             newMenuItem.Text = "Switch Layout";
             newMenuItem.Name = "SwitchLayout";
             newMenuItem.DefaultItem = true;
-            MyNotifyIconContextMenu.MenuItems.Add(newMenuItem);
             // Index 5 follows the three MX items, "Auto Switch" and "Edit Layout", and index 2
             // follows the last two. Either way it lands just before the separator and Exit.
+            // Inserted there: Mono's Index setter does not move an item.
             if (MyMx1000.SetPointOk)
-                newMenuItem.Index = 5;
+                MyNotifyIconContextMenu.MenuItems.Add(5, newMenuItem);
             else
-                newMenuItem.Index = 2;
+                MyNotifyIconContextMenu.MenuItems.Add(2, newMenuItem);
 
             foreach (LayoutStruct Item in MyLayout._Layout)
             {
@@ -458,6 +458,9 @@ namespace TELNONIA
         protected override void ExitThreadCore()
         {
             AutoSwitch_Stop();
+            // Takes the icon off the tray now: left to its finalizer, Mono's fails once the
+            // display is closed.
+            MyNotifyIcon.Visible = false;
             if (LayoutForm != null) LayoutForm.Close();
             if (MxForm != null) MxForm.Close();
             if (SpaceNav != null)
