@@ -82,6 +82,8 @@ namespace TELNONIA.Tests
             Start(false);
             Assert.Equal("! SpaceNavigator not Found !", TrayIcon.BalloonTipText);
             Assert.Equal(2, Menu("SwitchLayout").MenuItems.Count);
+            Menu.MenuItemCollection arrItems = ((ContextMenu)Helpers.Get(m_oTray, "MyNotifyIconContextMenu")).MenuItems;
+            Assert.Equal("Exit", arrItems[arrItems.IndexOf(Menu("SwitchLayout")) + 2].Name);
             Assert.Equal("CAD", Menu("SwitchLayout").MenuItems[0].Text);
             Assert.True(Profile(1).DefaultItem);
             Assert.False(Menu("NavAutoSwitch").Checked);
@@ -96,6 +98,7 @@ namespace TELNONIA.Tests
 
             Helpers.Call(m_oTray, "exitContextMenuItem_Click", null, EventArgs.Empty);
             Assert.Null(Helpers.Get(m_oTray, "Thread_AutoSwitch"));
+            Assert.False(TrayIcon.Visible);
         }
 
         [Fact]
@@ -114,6 +117,26 @@ namespace TELNONIA.Tests
             m_oDevice.Command("unplug");
             Assert.True(Helpers.WaitFor(() => Helpers.Get(m_oTray, "SpaceNav") == null));
             Assert.True(Helpers.WaitFor(() => TrayIcon.BalloonTipText == "! Wait For SpaceNavigator ... !", 5000));
+        }
+
+        [Fact]
+        public void EditorsApplyReloadsTheTrayAndReopensAChangedDevice()
+        {
+            SaveLayouts(false);
+            Start();
+            Helpers.Call(m_oTray, "ShowForm", "LayoutForm");
+            RBC9SpaceNav oEditor = (RBC9SpaceNav)Helpers.Get(m_oTray, "LayoutForm");
+            Assert.True(Logged("config mode on"));
+            LayoutList oLayouts = (LayoutList)Helpers.Get(oEditor, "MyLayout");
+            ((LayoutStruct)oLayouts._Layout[0]).Profil_Name = "Drawing";
+            ((ComboBox)Helpers.Get(oEditor, "cboDevice")).SelectedValue = 0xC625;
+            Helpers.AnswerMessageBox(DialogResult.Yes);
+            Helpers.Call(oEditor, "btnApply_Click", null, EventArgs.Empty);
+
+            Assert.Null(Helpers.Get(m_oTray, "LayoutForm"));
+            Assert.True(Logged("reload"));
+            Assert.Equal("Drawing", Profile(2).Text);
+            Assert.Equal("! SpacePilot not Found !", TrayIcon.BalloonTipText);
         }
 
         [Fact]
