@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Threading;
 using HidSharp;
 
@@ -94,15 +93,14 @@ namespace USB_HID
                 HandleDataReceived(oInRep);
             }
 
+            bool bRemoved = Interlocked.CompareExchange(ref m_oStream, null, oStream) == oStream;
             oStream.Close();
-            if (Interlocked.CompareExchange(ref m_oStream, null, oStream) == oStream)
-            {
-                HandleDeviceRemoved();
-            }
+            if (bRemoved) HandleDeviceRemoved();
         }
 
         /// <summary>
-        /// Sends the report; a device that is gone is left to the reader, which reports it.
+        /// Sends the report. A write that fails is dropped: a device that is gone is left to the
+        /// reader, which reports it.
         /// </summary>
         protected void Write(OutputReport oOutRep)
         {
@@ -112,7 +110,7 @@ namespace USB_HID
             {
                 oStream.Write(oOutRep.Buffer, 0, oOutRep.BufferLength);
             }
-            catch (IOException)
+            catch (Exception)
             {
             }
         }
