@@ -108,6 +108,9 @@ namespace TELNONIA.Tests
             MXLayout oDefault = Layout(oMx, oMx.AddNew());
             oDefault._XMLUser = Encoding.UTF8.GetBytes("<default />");
             oMx.DefaultLayout = oDefault.LayoutKey;
+            oMx.Save();
+            // As the tray loads them at start.
+            oMx = new MX1000();
             Process oSleep = Process.Start("sleep", "60");
             try
             {

@@ -136,6 +136,7 @@ namespace TELNONIA.Tests
             Assert.Null(Helpers.Get(m_oTray, "LayoutForm"));
             Assert.True(Logged("reload"));
             Assert.Equal("Drawing", Profile(2).Text);
+            Assert.True(Profile(1).DefaultItem);
             Assert.Equal("! SpacePilot not Found !", TrayIcon.BalloonTipText);
         }
 
