@@ -72,7 +72,7 @@ namespace TELNONIA.Tests
             Assert.Equal("Game", oLoaded.LayoutName);
             Assert.Equal("GAME", ((MXApp)oLoaded._AppLst[0]).AppName);
             Assert.Equal("<game />", Encoding.UTF8.GetString(oLoaded._XMLUser));
-            Assert.Equal(oLayout.LayoutKey, oRead.DefaultLayout);
+            Assert.Equal(oLayout.LayoutKey, oRead.DefaultLayout, StringComparer.OrdinalIgnoreCase);
             Assert.False(oRead.AutoSwitch);
 
             // A layout without applications saves no application list.
@@ -127,13 +127,20 @@ namespace TELNONIA.Tests
         }
 
         [Fact]
-        public void EditorTakesTheCurrentUserXmlAndApplySavesIt()
+        public void EditorKeepsTheDefaultTakesTheCurrentUserXmlAndApplySavesIt()
         {
+            MX1000 oSaved = new MX1000();
+            oSaved.AddNew();
+            oSaved.Save();
+            oSaved.DefaultLayout = Layout(oSaved, oSaved.AddNew()).LayoutKey;
+            oSaved.Save();
+
             MX1000 oMx = new MX1000();
             ParamMX1000 oForm = new ParamMX1000(oMx);
             oForm.Show();
             Helpers.Call(oForm, "btnLayoutAdd_Click", null, EventArgs.Empty);
-            MXLayout oLayout = Layout(oMx, 0);
+            Assert.Equal(oSaved.DefaultLayout, oMx.DefaultLayout, StringComparer.OrdinalIgnoreCase);
+            MXLayout oLayout = Layout(oMx, 2);
             Helpers.AnswerMessageBox(DialogResult.Yes);
             Helpers.Call(oForm, "button1_Click", null, EventArgs.Empty);
             Assert.Equal("<current />", Encoding.UTF8.GetString(oLayout._XMLUser));
@@ -147,9 +154,9 @@ namespace TELNONIA.Tests
 
             MX1000 oRead = new MX1000();
             oRead.AutoSwitch_Stop();
-            Assert.Equal("<current />", Encoding.UTF8.GetString(Layout(oRead, 0)._XMLUser));
-            Assert.Equal("EDITOR", ((MXApp)Layout(oRead, 0)._AppLst[0]).AppName);
-            Assert.Equal(oLayout.LayoutKey, oRead.DefaultLayout, StringComparer.OrdinalIgnoreCase);
+            Assert.Equal("<current />", Encoding.UTF8.GetString(Layout(oRead, 2)._XMLUser));
+            Assert.Equal("EDITOR", ((MXApp)Layout(oRead, 2)._AppLst[0]).AppName);
+            Assert.Equal(oSaved.DefaultLayout, oRead.DefaultLayout, StringComparer.OrdinalIgnoreCase);
             Assert.True(oRead.AutoSwitch);
         }
     }

@@ -119,6 +119,9 @@ namespace TELNONIA
                     }
                 }
             }
+            // The default takes the case of the key that it names, as Mono's registry lowers it.
+            foreach (MXLayout Layout in _Layout)
+                if (string.Equals(Layout.LayoutKey, DefaultLayout, StringComparison.OrdinalIgnoreCase)) DefaultLayout = Layout.LayoutKey;
             // Applies the saved setting, which starts or stops the poller.
             CurrentAuto = AutoSwitch;
         }
@@ -233,7 +236,7 @@ namespace TELNONIA
                 // the new file. With no matching key it just restarts.
                 SetPoint_Stop();
                 foreach (MXLayout Layout in _Layout)
-                    if (string.Equals(Layout.LayoutKey, LayoutKey, StringComparison.OrdinalIgnoreCase))
+                    if (Layout.LayoutKey == LayoutKey)
                     {
                         Layout.WriteUserXml();
                         break;

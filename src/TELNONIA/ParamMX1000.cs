@@ -309,6 +309,8 @@ namespace TELNONIA
         }
 
         private void ParamMX1000_Load(object sender, EventArgs e){
+          // Binding the default combo selects its first layout, which overwrites DefaultLayout.
+          String DefaultLayout = MyMx.DefaultLayout;
           this.layoutBindingSource.DataSource = MyMx._Layout;
           // Both sources share one list, so layouts added or deleted in the grid also appear in
           // the default combo.
@@ -318,8 +320,8 @@ namespace TELNONIA
           // Bindings are filled before SelectedValue is set, because SelectedValue is matched
           // against LayoutKey of the bound items.
           this.Synchro_AppLst();
-          if (MyMx.DefaultLayout != null){
-            this.cboDefault.SelectedValue = MyMx.DefaultLayout;
+          if (DefaultLayout != null){
+            this.cboDefault.SelectedValue = DefaultLayout;
           }
 
           this.chkAuto.Checked = MyMx.AutoSwitch;
