@@ -199,11 +199,10 @@ namespace TELNONIA.Tests
 
             oDevice.Command("axes 1 2 3 4 5 6");
             oDevice.Command("press 0");
-            Assert.True(Helpers.WaitFor(() => Control<Label>("lbl_rZ").Text == "6"));
-            Assert.Equal("1", Control<Label>("lbl_X").Text);
-            Assert.Equal("4", Control<Label>("lbl_rY").Text);
-            Assert.Equal(1, Control<RadioButton>("radioBtn_0_Pil").ImageIndex);
-            Assert.Equal(0, Control<RadioButton>("radioBtn_1_Pil").ImageIndex);
+            // The tray's device and the editor's own both report, each in its own time.
+            Assert.True(Helpers.WaitFor(() => Control<Label>("lbl_X").Text == "1" && Control<Label>("lbl_rY").Text == "4"
+                && Control<Label>("lbl_rZ").Text == "6" && Control<RadioButton>("radioBtn_0_Pil").ImageIndex == 1
+                && Control<RadioButton>("radioBtn_1_Pil").ImageIndex == 0));
 
             Confirm("btnCalib_Click");
             Assert.Contains("calibrate", oLog.ToString());

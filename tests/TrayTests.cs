@@ -157,7 +157,7 @@ namespace TELNONIA.Tests
             Helpers.Call(m_oTray, "SwitchMenuItem_Click", Profile(2), EventArgs.Empty);
             Assert.True(Menu("NavAutoSwitch").Checked);
             Assert.True(Logged("select profile 2"));
-            Assert.True(Logged("select profile 1"));
+            Assert.True(Helpers.WaitFor(() => m_oLog.ToString().EndsWith("select profile 1" + Environment.NewLine) && Profile(1).Checked));
 
             // Once a profile lists it, as the editor saves and the tray reloads on its close.
             SaveLayouts(true, cSelf);
