@@ -31,8 +31,11 @@ namespace TELNONIA
             // Mono draws a button's picture from its ImageIndex only, not from its ImageKey.
             foreach (Control Panel in new Control[] { grpPilot, grpTraveler })
                 foreach (Control Item in Panel.Controls)
-                    if (Item is ButtonBase && ((ButtonBase)Item).ImageKey != "")
-                        ((ButtonBase)Item).ImageIndex = ((ButtonBase)Item).ImageList.Images.IndexOfKey(((ButtonBase)Item).ImageKey);
+                {
+                    ButtonBase Button = Item as ButtonBase;
+                    if (Button != null && Button.ImageKey != "")
+                        Button.ImageIndex = Button.ImageList.Images.IndexOfKey(Button.ImageKey);
+                }
         }
 
         /// <summary>
