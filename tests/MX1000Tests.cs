@@ -64,12 +64,14 @@ namespace TELNONIA.Tests
             oLayout._AppLst.Add(new MXApp("GAME"));
             oLayout._XMLUser = Encoding.UTF8.GetBytes("<game />");
             oMx.DefaultLayout = oLayout.LayoutKey;
+            Layout(oMx, oMx.AddNew()).LayoutName = "Office";
             oMx.Save();
-            Assert.Equal("Layout - [0002]", oMx.NextKey());
+            Assert.Equal("Layout - [0003]", oMx.NextKey());
 
             MX1000 oRead = new MX1000();
-            MXLayout oLoaded = Layout(oRead, 0);
-            Assert.Equal("Game", oLoaded.LayoutName);
+            // Both layouts added before Save load back, each under its own key.
+            Assert.Equal(new[] { "Game", "Office" }, oRead._Layout.Cast<MXLayout>().OrderBy(l => l.LayoutKey).Select(l => l.LayoutName));
+            MXLayout oLoaded = oRead._Layout.Cast<MXLayout>().Single(l => l.LayoutName == "Game");
             Assert.Equal("GAME", ((MXApp)oLoaded._AppLst[0]).AppName);
             Assert.Equal("<game />", Encoding.UTF8.GetString(oLoaded._XMLUser));
             Assert.Equal(oLayout.LayoutKey, oRead.DefaultLayout, StringComparer.OrdinalIgnoreCase);
@@ -78,7 +80,7 @@ namespace TELNONIA.Tests
             // A layout without applications saves no application list.
             oLoaded._AppLst.Clear();
             oRead.Save();
-            Assert.Empty(Layout(new MX1000(), 0)._AppLst);
+            Assert.All(new MX1000()._Layout.Cast<MXLayout>(), l => Assert.Empty(l._AppLst));
         }
 
         [Fact]

@@ -75,7 +75,7 @@ namespace TELNONIA
         #region externe Registry
         /// <summary>
         /// One ModifyRegistry is reused for three locations. The last assignment points it back at
-        /// RegKey, which Load and NextKey read. SetPointOk is false when the directory value or the
+        /// RegKey, which Load reads. SetPointOk is false when the directory value or the
         /// executable is missing, and then switching does nothing.
         /// </summary>
         private void InitPath()
@@ -127,27 +127,20 @@ namespace TELNONIA
         }
 
         /// <summary>
-        /// Numbers come from saved registry subkeys, not from _Layout. For example, "[0003]" and
-        /// "[0007]" give "Layout - [0008]", and no layouts give "[0001]".
+        /// Numbers come from _Layout, so layouts added before Save get keys of their own. For
+        /// example, "[0003]" and "[0007]" give "Layout - [0008]", and no layouts give "[0001]".
         /// </summary>
         public string NextKey()
         {
             int NextID = 0;
             int LayoutId;
 
-            string[] KeyLst = myRegistry.SubKeyNames();
-            if (KeyLst != null)
+            foreach (MXLayout Layout in _Layout)
             {
-                foreach (string keyName in KeyLst)
-                {
-                    if (keyName.IndexOf("Layout - ", StringComparison.OrdinalIgnoreCase) == 0)
-                    {
-                        // Skips "Layout - [" (10 characters) and reads the four digits. A name of
-                        // any other shape throws.
-                        LayoutId = int.Parse(keyName.Substring(10, 4));
-                        if (LayoutId > NextID) NextID = LayoutId;
-                    }
-                }
+                // Skips "Layout - [" (10 characters) and reads the four digits. A key of any other
+                // shape throws.
+                LayoutId = int.Parse(Layout.LayoutKey.Substring(10, 4));
+                if (LayoutId > NextID) NextID = LayoutId;
             }
             NextID++;
             return "Layout - " + NextID.ToString("[0000]");
