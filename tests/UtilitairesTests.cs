@@ -38,6 +38,12 @@ namespace TELNONIA.Tests
             Assert.Equal("ERROR", oRead.ReadParam("first"));
             Assert.Null(oRead.Parametres());
             Directory.Delete(cDir, true);
+
+            // One argument: the file beside the running program.
+            string cBeside = Path.Combine(Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]), Guid.NewGuid() + ".config");
+            Assert.True(new ConfigFile(Path.GetFileName(cBeside)).SaveParam("1", "first"));
+            Assert.Contains("key=\"first\"", File.ReadAllText(cBeside));
+            File.Delete(cBeside);
         }
 
         [Fact]

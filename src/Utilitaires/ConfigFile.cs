@@ -52,8 +52,8 @@ namespace Utilitaires
  
     public bool Open(string Fichier){
       String name = System.Environment.GetCommandLineArgs()[0];
-      // Folder of the running executable, cut at its last backslash: C:\Drv\drv.exe gives C:\Drv.
-      String DirectorySource = name.Substring(0, name.LastIndexOf('\\'));
+      // Folder of the running executable, whatever its separator: C:\Drv\drv.exe gives C:\Drv.
+      String DirectorySource = Path.GetDirectoryName(name);
 
       return Open(Fichier, DirectorySource);
     }
