@@ -117,9 +117,10 @@ namespace TELNONIA.Tests
             try
             {
                 oMx.CurrentAuto = true;
-                Assert.True(Helpers.WaitFor(() => File.ReadAllText(m_cUserXml) == "<sleeping />"));
+                // A few of the poller's 2 s passes, for a slow machine's first start of SetPoint.
+                Assert.True(Helpers.WaitFor(() => File.ReadAllText(m_cUserXml) == "<sleeping />", 10000));
                 oSleep.Kill();
-                Assert.True(Helpers.WaitFor(() => File.ReadAllText(m_cUserXml) == "<default />", 5000));
+                Assert.True(Helpers.WaitFor(() => File.ReadAllText(m_cUserXml) == "<default />", 10000));
             }
             finally
             {

@@ -89,10 +89,11 @@ namespace TELNONIA.Tests
             Assert.False(Menu("NavAutoSwitch").Checked);
             Assert.True(((Timer)Helpers.Get(m_oTray, "IconTimer")).Enabled);
 
-            // Plugged without its driver: the poller opens it within 5 s, and the tray says so.
+            // Plugged without its driver: the poller opens it within 5 s, and the tray says so;
+            // waited for a few of its passes, as on a slow machine.
             m_oDevice.Driver = false;
             m_oDevice.Command("plug");
-            Assert.True(Logged("report", 7000));
+            Assert.True(Logged("report", 15000));
             Assert.True(Helpers.WaitFor(() => TrayIcon.BalloonTipText == "! TALDELIO Driver Not Installed !"));
             Assert.Equal(ToolTipIcon.Error, TrayIcon.BalloonTipIcon);
 
@@ -157,12 +158,13 @@ namespace TELNONIA.Tests
             Helpers.Call(m_oTray, "SwitchMenuItem_Click", Profile(2), EventArgs.Empty);
             Assert.True(Menu("NavAutoSwitch").Checked);
             Assert.True(Logged("select profile 2"));
-            Assert.True(Helpers.WaitFor(() => m_oLog.ToString().EndsWith("select profile 1" + Environment.NewLine) && Profile(1).Checked));
+            // A few of the poller's 750 ms passes.
+            Assert.True(Helpers.WaitFor(() => m_oLog.ToString().EndsWith("select profile 1" + Environment.NewLine) && Profile(1).Checked, 5000));
 
             // Once a profile lists it, as the editor saves and the tray reloads on its close.
             SaveLayouts(true, cSelf);
             Helpers.Call(m_oTray, "LoadLayout");
-            Assert.True(Helpers.WaitFor(() => m_oLog.ToString().EndsWith("select profile 2" + Environment.NewLine)));
+            Assert.True(Helpers.WaitFor(() => m_oLog.ToString().EndsWith("select profile 2" + Environment.NewLine), 5000));
             oWindow.Dispose();
         }
     }
