@@ -146,16 +146,23 @@ namespace TELNONIA.Tests
         public void ApplicationsOfAProfileAreKeptForAutoSwitch()
         {
             Open();
+            Control<TabControl>("tabControl1").SelectedIndex = 1;
+            Click("MenuLayoutAdd_Click");
             Click("btnAddAppAuto_Click");
-            BaseLst oApp = (BaseLst)Control<BindingSource>("layoutAppAutoBindingSource").Current;
-            oApp.Txt = "NOTEPAD.EXE";
+            // Typed in the grid, as a user enters the name.
+            DataGridView oGrid = Control<DataGridView>("gridAppAuto");
+            Assert.Equal("< New App >", oGrid.Rows[0].Cells[0].Value);
+            oGrid.CurrentCell = oGrid.Rows[0].Cells[0];
+            oGrid.BeginEdit(true);
+            oGrid.EditingControl.Text = "NOTEPAD.EXE";
+            oGrid.EndEdit();
             Click("btnAddAppAuto_Click");
             Confirm("btnDelAppAuto_Click");
             Confirm("btnApply_Click");
 
-            BaseLst oSaved = (BaseLst)((LayoutStruct)Saved()._Layout[0])._AppAuto.Cast<BaseLst>().Single();
+            BaseLst oSaved = Saved()._Layout.Cast<LayoutStruct>().Single(l => l.Profil_Id == 2)._AppAuto.Cast<BaseLst>().Single();
             Assert.Equal("NOTEPAD.EXE", oSaved.Txt);
-            Assert.Equal((short)1, oSaved.Id);
+            Assert.Equal((short)2, oSaved.Id);
         }
 
         [Fact]

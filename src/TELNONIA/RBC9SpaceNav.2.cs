@@ -175,6 +175,10 @@ namespace TELNONIA
                 layoutAppAutoBindingSource.DataSource = null;
 
             layoutAppAutoBindingSource.ResetBindings(true);
+            // Mono's grid ties its column to the item's property only when it is bound, and an
+            // empty list has none to tie to: bound again, so typed names reach the list.
+            gridAppAuto.DataSource = null;
+            gridAppAuto.DataSource = layoutAppAutoBindingSource;
         }
 
         /// <summary>
@@ -577,7 +581,7 @@ namespace TELNONIA
 
             BaseLst thisNew = new BaseLst("< New App >", ((LayoutStruct)layoutStructBindingSource.Current).Profil_Id);
             ((LayoutStruct)layoutStructBindingSource.Current)._AppAuto.Add(thisNew);
-            layoutAppAutoBindingSource.ResetBindings(true);
+            Synchro_AppLst();
             layoutAppAutoBindingSource.Position = layoutAppAutoBindingSource.IndexOf(thisNew);
         }
 
