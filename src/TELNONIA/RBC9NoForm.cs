@@ -48,6 +48,8 @@ namespace TELNONIA
         private bool Thread_AutoSwitch_Running;
 
         private bool InfoBulle;
+        // The device's handlers post their balloons here: Mono draws one only on a thread with a message loop.
+        private SynchronizationContext TrayContext = new WindowsFormsSynchronizationContext();
         private int CurDevice;
         private string CurDevName;
         #endregion
@@ -506,7 +508,7 @@ namespace TELNONIA
                 }
                 if (InfoBulle)
                 {
-                    MyNotifyIcon.ShowBalloonTip(2000);
+                    TrayContext.Post(delegate { MyNotifyIcon.ShowBalloonTip(2000); }, null);
                 }
                 LastProfilNum = ProfilNum;
             }
@@ -525,7 +527,7 @@ namespace TELNONIA
                 // Shown on every report while IsRBC9Present is false.
                 MyNotifyIcon.BalloonTipIcon = ToolTipIcon.Error;
                 MyNotifyIcon.BalloonTipText = "! TALDELIO Driver Not Installed !";
-                MyNotifyIcon.ShowBalloonTip(2000);
+                TrayContext.Post(delegate { MyNotifyIcon.ShowBalloonTip(2000); }, null);
             }
         }
 
@@ -539,11 +541,11 @@ namespace TELNONIA
             SpaceNav = null;
             MyNotifyIcon.BalloonTipIcon = ToolTipIcon.Warning;
             MyNotifyIcon.BalloonTipText = "! Device Removed !";
-            MyNotifyIcon.ShowBalloonTip(3000);
+            TrayContext.Post(delegate { MyNotifyIcon.ShowBalloonTip(3000); }, null);
             Thread.Sleep(3000);
             MyNotifyIcon.BalloonTipIcon = ToolTipIcon.Info;
             MyNotifyIcon.BalloonTipText = "! Wait For " + CurDevName + " ... !";
-            MyNotifyIcon.ShowBalloonTip(1000);
+            TrayContext.Post(delegate { MyNotifyIcon.ShowBalloonTip(1000); }, null);
         }
         #endregion
     }
