@@ -32,11 +32,6 @@ namespace USB_HID
         private int m_nInputReportLength;
         private int m_nOutputReportLength;
 
-        public int InputReportLength
-        {
-            get { return m_nInputReportLength; }
-        }
-
         public int OutputReportLength
         {
             get { return m_nOutputReportLength; }
