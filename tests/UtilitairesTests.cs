@@ -51,7 +51,8 @@ namespace TELNONIA.Tests
         {
             const string cName = "{TALDELIO - HID - SpaceNavigator - Driver}";
             using (SingleInstanceApp oApp = new SingleInstanceApp(cName)) Assert.False(oApp.IsRunning());
-            Process oProgram = Process.Start("mono", "\"" + typeof(RBC9NoForm).Assembly.Location + "\"");
+            // Started from the tests' folder, beside HidSharp; the loaded copy may be a shadow copy without it.
+            Process oProgram = Process.Start("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TELNONIA.exe") + "\"");
             try
             {
                 Assert.True(Helpers.WaitFor(() =>
