@@ -119,6 +119,13 @@ namespace TELNONIA.Tests
                 oMx.CurrentAuto = true;
                 // A few of the poller's 2 s passes, for a slow machine's first start of SetPoint.
                 Assert.True(Helpers.WaitFor(() => File.ReadAllText(m_cUserXml) == "<sleeping />", 10000));
+                // Layouts added and deleted over a pass, as in the editor with MX1000 Auto turned on.
+                DateTime dEnd = DateTime.Now.AddSeconds(3);
+                while (DateTime.Now < dEnd)
+                {
+                    oMx._Layout.RemoveAt(oMx.AddNew());
+                    System.Threading.Thread.Sleep(1);
+                }
                 oSleep.Kill();
                 Assert.True(Helpers.WaitFor(() => File.ReadAllText(m_cUserXml) == "<default />", 10000));
             }

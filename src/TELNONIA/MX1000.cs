@@ -196,7 +196,8 @@ namespace TELNONIA
         /// <summary>
         /// Polls every 2 s. The last running app in list order wins, otherwise DefaultLayout is
         /// used. "???" makes the first pass always switch. Later passes switch only on change,
-        /// since each switch restarts SetPoint.
+        /// since each switch restarts SetPoint. Each pass reads copies of the lists, as the editor
+        /// and Load may change them meanwhile.
         /// </summary>
         private void AutoSwitch_CheckAppli()
         {
@@ -207,9 +208,9 @@ namespace TELNONIA
             while (Thread_AutoSwitch_Running)
             {
                 LayoutKey = DefaultLayout;
-                foreach (MXLayout Layout in _Layout)
+                foreach (MXLayout Layout in _Layout.ToArray())
                 {
-                    foreach (MXApp app in Layout._AppLst)
+                    foreach (MXApp app in Layout._AppLst.ToArray())
                     {
                         ProcessInstance = Process.GetProcessesByName(app.AppName.ToUpper());
                         if (ProcessInstance != null && ProcessInstance.Length > 0) LayoutKey = Layout.LayoutKey;
@@ -228,7 +229,7 @@ namespace TELNONIA
                 // SetPoint is stopped before user.xml is written, so the restarted instance reads
                 // the new file. With no matching key it just restarts.
                 SetPoint_Stop();
-                foreach (MXLayout Layout in _Layout)
+                foreach (MXLayout Layout in _Layout.ToArray())
                     if (Layout.LayoutKey == LayoutKey)
                     {
                         Layout.WriteUserXml();
