@@ -203,6 +203,9 @@ namespace TELNONIA.Tests
             HIDDevice.Devices = new NavDeviceList(oDevice);
             Open(SpaceNavigator.FindSpaceNav(0xC626, 1));
             Assert.True(oDevice.ModeConfig);
+            // The reports come on the device's reader thread; the labels are written on the window's.
+            int nWriter = 0;
+            Control<Label>("lbl_X").TextChanged += (s, e) => nWriter = System.Threading.Thread.CurrentThread.ManagedThreadId;
 
             oDevice.Command("axes 1 2 3 4 5 6");
             oDevice.Command("press 0");
@@ -210,6 +213,7 @@ namespace TELNONIA.Tests
             Assert.True(Helpers.WaitFor(() => Control<Label>("lbl_X").Text == "1" && Control<Label>("lbl_rY").Text == "4"
                 && Control<Label>("lbl_rZ").Text == "6" && Control<RadioButton>("radioBtn_0_Pil").ImageIndex == 1
                 && Control<RadioButton>("radioBtn_1_Pil").ImageIndex == 0));
+            Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, nWriter);
 
             Confirm("btnCalib_Click");
             Assert.Contains("calibrate", oLog.ToString());

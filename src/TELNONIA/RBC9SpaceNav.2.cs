@@ -238,12 +238,16 @@ namespace TELNONIA
         }
 
         /// <summary>
-        /// Raised from the HID reader, so it may run off the UI thread; the cross-thread check is
-        /// turned off for the whole process instead of marshalling.
+        /// Raised from the HID reader, so it may run off the UI thread; it is then handed on to
+        /// the UI thread, which alone writes the controls.
         /// </summary>
         private void myNav_OnButtonChanged(object sender, HIDChangedEventArgs args)
         {
-            Control.CheckForIllegalCrossThreadCalls = false;
+            if (InvokeRequired)
+            {
+                BeginInvoke(new HIDChangedEventHandler(myNav_OnButtonChanged), sender, args);
+                return;
+            }
 
             // Axis 3 feeds lbl_rY and axis 4 feeds lbl_rX; the order of the labels follows the
             // report layout, not alphabetical order.
