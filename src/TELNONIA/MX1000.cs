@@ -186,7 +186,7 @@ namespace TELNONIA
                 Thread_AutoSwitch_Running = false;
                 if (Thread_AutoSwitch != null)
                 {
-                    Thread_AutoSwitch.Abort();
+                    // The poller ends its pass, so a switch is never cut off with SetPoint stopped.
                     while (Thread_AutoSwitch.IsAlive) Thread.Sleep(500);
                 }
             }
