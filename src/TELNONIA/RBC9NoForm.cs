@@ -433,6 +433,9 @@ namespace TELNONIA
                 {
                     if (SpaceNav.nPid != CurDevice)
                     {
+                        // The old device no longer reports here, nor clears the new one when removed.
+                        SpaceNav.OnButtonChanged -= new HIDChangedEventHandler(SpaceNav_OnButtonChanged);
+                        SpaceNav.OnDeviceRemoved -= new HIDChangedEventHandler(SpaceNav_OnDeviceRemoved);
                         if (!Start_Nav())
                         {
                             MyNotifyIcon.BalloonTipIcon = ToolTipIcon.Warning;
