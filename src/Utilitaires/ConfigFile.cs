@@ -52,8 +52,9 @@ namespace Utilitaires
  
     public bool Open(string Fichier){
       String name = System.Environment.GetCommandLineArgs()[0];
-      // Folder of the running executable, whatever its separator: C:\Drv\drv.exe gives C:\Drv.
-      String DirectorySource = Path.GetDirectoryName(name);
+      // Folder of the running executable, whatever its separator: C:\Drv\drv.exe gives C:\Drv,
+      // and a bare drv.exe, started from its folder, gives the working folder.
+      String DirectorySource = Path.GetDirectoryName(Path.GetFullPath(name));
 
       return Open(Fichier, DirectorySource);
     }
