@@ -299,12 +299,13 @@ namespace Utilitaires
         LesParams.Key = cAppSetting.Attributes.GetNamedItem("key").Value;
         LesParams.Value = cAppSetting.Attributes.GetNamedItem("value").Value;
 
-        // An add with empty key and value ends the scan. With 5 adds and the third empty, slots 2
-        // to 4 keep null Key and Value.
+        // An add with empty key and value ends the scan. With 5 adds and the third empty, the
+        // array is cut to the first two.
         if ((LesParams.Key == "") && (LesParams.Value == "")) break;
 
         cAppSettings.SetValue(LesParams, i++);
       }
+      Array.Resize(ref cAppSettings, i);
 
       return cAppSettings;
     }
