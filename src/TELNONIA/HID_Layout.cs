@@ -217,7 +217,7 @@ namespace TELNONIA {
         /// while a higher one exists, e.g. ids 1, 4 and 2 give 5. The cast wraps to a negative
         /// value beyond 32767.
         /// </summary>
-        private short NexId ( ) {
+        private short NextId ( ) {
             short i = 1;
             foreach ( LayoutStruct Item in _Layout ) {
                 if ( Item.Profil_Id >= i ) {
@@ -228,11 +228,11 @@ namespace TELNONIA {
         }
 
         public int AddNewLayout ( ) {
-            return _Layout.Add ( new LayoutStruct ( NexId() ) );
+            return _Layout.Add ( new LayoutStruct ( NextId() ) );
         }
 
         public int Duplicate ( LayoutStruct Source ) {
-            LayoutStruct MyLayout = new LayoutStruct ( NexId ( ) );
+            LayoutStruct MyLayout = new LayoutStruct ( NextId ( ) );
 
             // The copy gets a fresh id and name but no auto-switch applications, so two layouts
             // never claim the same application.

@@ -14,7 +14,7 @@ namespace USB_HID
         /// Allocates NbBtn buttons and NbAxe axes, each holding a new object. The counts must
         /// already be set, which the overload does. IsRBC9Present stays false until set.
         /// </summary>
-        public void HitInit()
+        public void Init()
         {
             Btn = new HIDBtn[NbBtn];
             Axe = new HIDAxe[NbAxe];
@@ -25,11 +25,11 @@ namespace USB_HID
             while (i < NbAxe) Axe[i++] = new HIDAxe();
             IsRBC9Present = false;
         }
-        public void HitInit(int vNbBtn, int vNbAxe)
+        public void Init(int vNbBtn, int vNbAxe)
         {
             NbBtn = vNbBtn;
             NbAxe = vNbAxe;
-            HitInit();
+            Init();
         }
     }
 }

@@ -7,7 +7,7 @@ namespace USB_HID
         public NavStates()
         {
             // Fixed at 21 buttons and 6 axes for the navigator.
-            HitInit(21, 6);
+            Init(21, 6);
         }
     }
 
