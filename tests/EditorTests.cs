@@ -115,8 +115,8 @@ namespace TELNONIA.Tests
             Assert.False(Control<GroupBox>("grpSpaceNavAxe").Visible);
             Click("MenuBindAdd_Click");
             Assert.True(Control<GroupBox>("grpSpaceNavAxe").Visible);
-            Control<ComboBox>("cboBintTo").SelectedValue = BIND_TO.BIND_TO_KEYB;
-            Click("cboBintTo_SelectionChangeCommitted");
+            Control<ComboBox>("cboBindTo").SelectedValue = BIND_TO.BIND_TO_KEYB;
+            Click("cboBindTo_SelectionChangeCommitted");
             Assert.True(Control<GroupBox>("grpKey").Visible);
             Edit("cboKey1", (byte)0xE0);
             Edit("chkRepeat", true);

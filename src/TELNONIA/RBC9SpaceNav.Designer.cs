@@ -49,7 +49,7 @@ namespace TELNONIA
             this.trkTypeDelay = new System.Windows.Forms.TrackBar();
             this.cboPressType = new System.Windows.Forms.ComboBox();
             this.PressTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.cboBintTo = new System.Windows.Forms.ComboBox();
+            this.cboBindTo = new System.Windows.Forms.ComboBox();
             this.BindToBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.cboJoyAxe = new System.Windows.Forms.ComboBox();
             this.JoyAxeBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -640,21 +640,21 @@ namespace TELNONIA
             this.PressTypeBindingSource.DataSource = typeof(TELNONIA.BaseLst);
             this.PressTypeBindingSource.CurrentChanged += new System.EventHandler(this.BtnTypeBindingSource_CurrentChanged);
             // 
-            // cboBintTo
+            // cboBindTo
             // 
-            this.cboBintTo.BackColor = System.Drawing.SystemColors.Info;
-            this.cboBintTo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.layoutBindBindingSource, "BindTo", true));
-            this.cboBintTo.DataSource = this.BindToBindingSource;
-            this.cboBintTo.DisplayMember = "Txt";
-            this.cboBintTo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboBintTo.Font = new System.Drawing.Font("Comic Sans MS", 8.25F);
-            this.cboBintTo.FormattingEnabled = true;
-            this.cboBintTo.Location = new System.Drawing.Point(9, 21);
-            this.cboBintTo.Name = "cboBintTo";
-            this.cboBintTo.Size = new System.Drawing.Size(103, 23);
-            this.cboBintTo.TabIndex = 115;
-            this.cboBintTo.ValueMember = "Id";
-            this.cboBintTo.SelectionChangeCommitted += new System.EventHandler(this.cboBintTo_SelectionChangeCommitted);
+            this.cboBindTo.BackColor = System.Drawing.SystemColors.Info;
+            this.cboBindTo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.layoutBindBindingSource, "BindTo", true));
+            this.cboBindTo.DataSource = this.BindToBindingSource;
+            this.cboBindTo.DisplayMember = "Txt";
+            this.cboBindTo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboBindTo.Font = new System.Drawing.Font("Comic Sans MS", 8.25F);
+            this.cboBindTo.FormattingEnabled = true;
+            this.cboBindTo.Location = new System.Drawing.Point(9, 21);
+            this.cboBindTo.Name = "cboBindTo";
+            this.cboBindTo.Size = new System.Drawing.Size(103, 23);
+            this.cboBindTo.TabIndex = 115;
+            this.cboBindTo.ValueMember = "Id";
+            this.cboBindTo.SelectionChangeCommitted += new System.EventHandler(this.cboBindTo_SelectionChangeCommitted);
             // 
             // BindToBindingSource
             // 
@@ -1017,7 +1017,7 @@ namespace TELNONIA
             // 
             // grpBindType
             // 
-            this.grpBindType.Controls.Add(this.cboBintTo);
+            this.grpBindType.Controls.Add(this.cboBindTo);
             this.grpBindType.Font = new System.Drawing.Font("Comic Sans MS", 8.25F);
             this.grpBindType.Location = new System.Drawing.Point(365, 111);
             this.grpBindType.Name = "grpBindType";

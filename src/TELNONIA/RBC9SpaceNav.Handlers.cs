@@ -410,12 +410,12 @@ namespace TELNONIA
         /// </summary>
         private void Show_Cbo()
         {
-            if (cboBintTo.SelectedItem == null) return;
+            if (cboBindTo.SelectedItem == null) return;
 
             grpBindType.Visible = true;
             grpTypePress.Visible = true;
             grpComment.Visible = true;
-            BIND_TO _Bind_To = (BIND_TO)((BaseLst)cboBintTo.SelectedItem).Id;
+            BIND_TO _Bind_To = (BIND_TO)((BaseLst)cboBindTo.SelectedItem).Id;
             grpJoyAxe.Visible = (_Bind_To == BIND_TO.BIND_TO_JOYSTICK_AXE);
             grpJoyBtn.Visible = (_Bind_To == BIND_TO.BIND_TO_JOYSTICK_BTN);
             grpJoyPov.Visible = (_Bind_To == BIND_TO.BIND_TO_JOYSTICK_POV);
@@ -470,11 +470,11 @@ namespace TELNONIA
             }
         }
 
-        private void cboBintTo_SelectionChangeCommitted(object sender, EventArgs e)
+        private void cboBindTo_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (layoutBindBindingSource.Current != null)
             {
-                ((LayoutBind)layoutBindBindingSource.Current).BindTo = (BIND_TO)((BaseLst)cboBintTo.SelectedItem).Id;
+                ((LayoutBind)layoutBindBindingSource.Current).BindTo = (BIND_TO)((BaseLst)cboBindTo.SelectedItem).Id;
                 layoutBindBindingSource.ResetCurrentItem();
             }
 

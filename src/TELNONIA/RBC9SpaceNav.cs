@@ -43,7 +43,7 @@ namespace TELNONIA
         private System.Windows.Forms.CheckBox chkInvert;
         private System.Windows.Forms.GroupBox grpSpaceNavBtn;
         private System.Windows.Forms.CheckBox chkInvertBtn;
-        private System.Windows.Forms.ComboBox cboBintTo;
+        private System.Windows.Forms.ComboBox cboBindTo;
         private System.Windows.Forms.ComboBox cboJoyAxe;
         private System.Windows.Forms.BindingSource JoyAxeBindingSource;
         private System.Windows.Forms.ComboBox cboJoyPOV;
