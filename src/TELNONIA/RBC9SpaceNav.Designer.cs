@@ -1559,7 +1559,7 @@ namespace TELNONIA
             this.MenuBindSeparator,
             this.MenuBindCopy,
             this.MenuBindPaste});
-            this.MenuBind.Name = "contextMenuCopyBind";
+            this.MenuBind.Name = "MenuBind";
             this.MenuBind.Size = new System.Drawing.Size(113, 98);
             // 
             // MenuBindAdd
@@ -1604,7 +1604,7 @@ namespace TELNONIA
             this.MenuLayoutDuplicate,
             this.MenuLayoutExport,
             this.MenuLayoutImport});
-            this.MenuLayout.Name = "contextMenuCopyBind";
+            this.MenuLayout.Name = "MenuLayout";
             this.MenuLayout.Size = new System.Drawing.Size(146, 120);
             // 
             // MenuLayoutAdd
