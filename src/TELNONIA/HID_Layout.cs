@@ -60,7 +60,7 @@ namespace TELNONIA {
                 foreach ( string Item in App ) {
                     // Each auto-switch application entry carries the owning layout's id as its
                     // payload; this depends on Profil_Id being read just above.
-                    _AppAuto.Add ( new BaseLst ( Item,(Object)Profil_Id ) );
+                    _AppAuto.Add ( new BaseLst ( Item,Profil_Id ) );
                 }
             }
 
@@ -266,7 +266,7 @@ namespace TELNONIA {
             this.AutoSwitch = ( myRegistry.ReadInt32 ( "AutoSwitch" ) == 0 ) ? false : true;
             this.InfoBulle = ( myRegistry.ReadInt32 ( "InfoBulle" ) == 0 ) ? false : true;
             this.StopIcon = ( myRegistry.ReadInt32 ( "StopIcon" ) == 0 ) ? false : true;
-            this .DeviceId = ( int ) myRegistry.ReadInt32 ( "DeviceId" );
+            this.DeviceId = myRegistry.ReadInt32 ( "DeviceId" );
             // A missing or zero device id falls back to the built-in default.
             if ( this.DeviceId == 0 ) {
                 this.DeviceId = 50726;

@@ -101,7 +101,6 @@ namespace TELNONIA
             AutoSwitch = (myRegistry.ReadInt32("AutoSwitch") == 0 ? false : true);
             
             string[] KeyLst = myRegistry.SubKeyNames();
-            MXLayout _mxLayout;
 
             // Only subkeys starting with "Layout - " become layouts. A null key list leaves the
             // list empty. Names are matched without case: Mono's registry returns them in lower case.
@@ -112,10 +111,7 @@ namespace TELNONIA
                 {
                     if (SubKey.IndexOf("Layout - ", StringComparison.OrdinalIgnoreCase) == 0)
                     {
-                        _mxLayout = new MXLayout(SubKey);
-
-                        _Layout.Add(_mxLayout);
-
+                        _Layout.Add(new MXLayout(SubKey));
                     }
                 }
             }

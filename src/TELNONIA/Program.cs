@@ -21,8 +21,7 @@ namespace TELNONIA
             {
               Application.EnableVisualStyles();
               Application.SetCompatibleTextRenderingDefault(false);
-              RBC9NoForm no_form = new RBC9NoForm();
-              Application.Run(no_form);
+              Application.Run(new RBC9NoForm());
             }
           }
         }

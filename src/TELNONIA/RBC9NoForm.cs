@@ -342,7 +342,7 @@ namespace TELNONIA
         private void showContextMenuItem_Click(object sender, EventArgs e)
         {
             MenuItem senderItem = (MenuItem)sender;
-            ShowForm(senderItem.Name.ToString());
+            ShowForm(senderItem.Name);
         }
         /// <summary>
         /// Auto switch state lives only in this Checked flag, and the poller reads it.
@@ -506,7 +506,7 @@ namespace TELNONIA
                 MenuItem ProfilMenu = MenuItems.MenuItems[ProfilNum.ToString()];
                 if (ProfilMenu != null)
                 {
-                    MyNotifyIcon.BalloonTipText = "< " + ProfilMenu.Text.ToString() + " >";
+                    MyNotifyIcon.BalloonTipText = "< " + ProfilMenu.Text + " >";
                     ProfilMenu.Checked = true;
                 }
                 if (InfoBulle)
