@@ -91,7 +91,7 @@ namespace TELNONIA
             MX_UserXml = myRegistry.Read("AppData") + "\\Logitech\\SetPoint\\user.xml";
 
             myRegistry.BaseRegistryKey = Registry.LocalMachine;
-            myRegistry.SubKey = "Software\\TALDELIO\\MX1000";
+            myRegistry.SubKey = RegKey;
         }
 
         public void Load()
